@@ -1,0 +1,5 @@
+namespace ZENVELIX.EmployeeSvc.Employees.Dependents;
+
+public class DependentDetailDto
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.Common.Enums.Employee;
+
+public enum OnBoardingStatusEnum
+{
+}

@@ -1,0 +1,6 @@
+// Stands in for the framework package Volo.Abp.Ddd.Application.Contracts, which no registry here serves.
+namespace Volo.Abp.Application.Dtos;
+
+public class PagedResultDto<T>
+{
+}
